@@ -129,7 +129,7 @@ namespace DSP_DataReconstructor
             // followed by the spectra of each detector channel, so the length must be a whole
             // multiple of the record size. Mode 1 is 4 + 19 × (8191 × 4 + 3) = 622577 bytes. Mode
             // 2 is 4 + 19 × 8192 × 4 = 622596 bytes. Mode 3 is 4 + 7 × 8192 × 4 = 229380 bytes.
-            if (fi.Length % 31130L == 0L)
+            if (fi.Length % 311300L == 0L)
                 bin_mode = 0;
             else if (fi.Length % 622577L == 0L)
                 bin_mode = 1;
@@ -271,9 +271,10 @@ namespace DSP_DataReconstructor
                             change_endian(ref data);
                             bin_data[i, j, k] = BitConverter.ToInt32(data, 0);
                         }
+                        // The 3 bytes fill the low end of a zeroed 4-byte big-endian buffer.
                         b = 3;
-                        data = new byte[b];
-                        fs.Read(data, 0, b);
+                        data = new byte[4];
+                        fs.Read(data, 1, b);
                         change_endian(ref data);
                         bin_data[i, j, bin_mca_ch - 1] = BitConverter.ToInt32(data, 0);
                         // The 4-byte buffer is restored so the next spectrum starts with
@@ -306,8 +307,7 @@ namespace DSP_DataReconstructor
         }
 
         /// <summary>
-        /// This reverses the byte order of the buffer in place. It works for any length, so it
-        /// serves both the 4-byte and the 3-byte reads.
+        /// This reverses the byte order of the buffer in place. It works for any length.
         /// </summary>
         private void change_endian(ref byte[] bindata)
         {

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Xunit;
 
@@ -30,6 +31,34 @@ namespace DSP_DataReconstructor.Tests
                 Assert.Equal(Files.Count(0, 0, 0), data[0, 0, 0]);
                 Assert.Equal(Files.Count(1, 6, mca_ch - 1), data[1, 6, mca_ch - 1]);
                 Assert.Equal(detectors == 7 ? 0 : Files.Count(1, 18, 5), data[1, 18, 5]);
+            });
+        }
+
+        [Fact]
+        public void Old_layout_reads_the_3_byte_last_channel()
+        {
+            Func<int, int, int, int> count = (i, j, k) => k == 8191 ? 70000 + 100 * i + j : Files.Count(i, j, k);
+            string path = Files.Bin(Path.Combine(Files.Dir(), "old.ssd"), 2, 19, 8192, count, old: true);
+            Ui.Run(ui =>
+            {
+                ui.Click("button_open_bin", Ui.File(path));
+                Assert_boxes(ui, 2 * 622577, "DSP mode (Old)", "8192", "2");
+                var data = ui.Get<int[,,]>("bin_data");
+                foreach (var at in new[] { new[] { 0, 0, 8191 }, new[] { 0, 1, 0 }, new[] { 0, 18, 8191 }, new[] { 1, 0, 0 }, new[] { 1, 18, 8190 }, new[] { 1, 18, 8191 } })
+                    Assert.Equal(count(at[0], at[1], at[2]), data[at[0], at[1], at[2]]);
+            });
+        }
+
+        [Fact]
+        public void Multiple_of_31130_bytes_is_no_mca_file()
+        {
+            string path = Path.Combine(Files.Dir(), "short.ssd");
+            File.WriteAllBytes(path, new byte[3 * 31130]);
+            Ui.Run(ui =>
+            {
+                ui.Click("button_open_bin", Ui.File(path), Ui.Cancel);
+                Assert.Equal("Select Data Type", ui.captions[1]);
+                Assert.Equal("", ui.Text("textBox_bin_type"));
             });
         }
 
