@@ -85,6 +85,15 @@ namespace DSP_DataReconstructor
             toolStripStatusLabel1.Text = str;
         }
 
+        // Mono's Invalidate(true) reaches only direct children, so the plots on the tab page
+        // would not repaint; they are refreshed by name.
+        public override void Refresh()
+        {
+            base.Refresh();
+            PictureBox_hist1.Refresh();
+            pictureBox1.Refresh();
+        }
+
         private void button_open_bin_Click(object sender, EventArgs e)
         {
             if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
