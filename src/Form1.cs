@@ -621,7 +621,7 @@ namespace DSP_DataReconstructor
             }
             // The y maximum is found only over the displayed channel window, so zooming rescales
             // the plot.
-            for (int i = minch -1; i < widthch - 1; i++)
+            for (int i = minch -1; i < widthch; i++)
             {
                 if (data_disp[i] > maxy)
                     maxy = data_disp[i];
