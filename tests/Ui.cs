@@ -55,6 +55,11 @@ namespace DSP_DataReconstructor.Tests
 
         Ui()
         {
+            // Mono's file dialogs otherwise start in the folder they last used, which may be gone
+            // or hold pictures; both hang the dialog.
+            string start = Files.Dir();
+            Get<FileDialog>("openFileDialog1").InitialDirectory = start;
+            Get<FileDialog>("saveFileDialog1").InitialDirectory = start;
             form.Show();
             Application.DoEvents();
         }
