@@ -456,7 +456,7 @@ namespace DSP_DataReconstructor
             string str = sr.ReadLine();
             // The scan file is identified by its first six characters, "  9809". Other files are
             // rejected unread.
-            if (str.Substring(0, 6) != "  9809")
+            if (str == null || !str.StartsWith("  9809"))
             {
                 MessageBox.Show("データ構造が不正です。読み込みを中止します。", "ERROR");
                 sr.Close();

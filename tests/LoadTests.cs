@@ -166,11 +166,14 @@ namespace DSP_DataReconstructor.Tests
             });
         }
 
-        [Fact]
-        public void File_not_in_9809_format_is_refused()
+        [Theory]
+        [InlineData("  9810 other format\r\n")]
+        [InlineData("  98\r\n")]
+        [InlineData("")]
+        public void File_not_in_9809_format_is_refused(string text)
         {
             string path = Path.Combine(Files.Dir(), "b.dat");
-            File.WriteAllText(path, "  9810 other format\r\n");
+            File.WriteAllText(path, text);
             Ui.Run(ui =>
             {
                 ui.Click("button_open_data", Ui.File(path), Ui.Ok);
