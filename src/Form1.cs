@@ -207,8 +207,9 @@ namespace DSP_DataReconstructor
             }
             textBox_bin_num.Text = bin_num.ToString();
             textBox_roi_maxnum.Text = bin_num.ToString();
-            // The pickers are bounded to the new data so that later indexing into bin_data stays
-            // within the record and channel ranges.
+            // The pickers and the cursor are bounded to the new data so that later indexing into
+            // bin_data stays within the record and channel ranges.
+            roi_cur_point = Math.Min(roi_cur_point, bin_mca_ch);
             numericUpDown_roi_num.Maximum = bin_num;
             numericUpDown_roi_ll.Maximum = bin_mca_ch;
             numericUpDown_roi_ul.Maximum = bin_mca_ch;
@@ -767,13 +768,15 @@ namespace DSP_DataReconstructor
 
         private void ch_pre_Click(object sender, EventArgs e)
         {
-            roi_cur_point=roi_cur_point-1;
+            if (roi_cur_point > 1)
+                roi_cur_point=roi_cur_point-1;
             this.Refresh();
         }
 
         private void ch_next_Click(object sender, EventArgs e)
         {
-            roi_cur_point = roi_cur_point + 1;
+            if (roi_cur_point < bin_mca_ch)
+                roi_cur_point = roi_cur_point + 1;
             this.Refresh();
         }
 
