@@ -152,11 +152,11 @@ namespace DSP_DataReconstructor
                 // load before any state is touched.
                 Form2 f = new Form2();
                 f.ShowDialog();
+                f.Dispose();
                 if (f.SelectedMode == -1)
                     return false;
                 else
                     bin_mode = f.SelectedMode;
-                f.Dispose();
             }
             // This must be reset here so that a 7-channel file loaded earlier does not leak into
             // the next load.
