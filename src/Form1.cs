@@ -207,6 +207,9 @@ namespace DSP_DataReconstructor
             }
             textBox_bin_num.Text = bin_num.ToString();
             textBox_roi_maxnum.Text = bin_num.ToString();
+            // The plot stays off until check_function, so that no repaint mixes the old spectrum
+            // with the new channel range.
+            roi_enable = false;
             // The pickers and the cursor are bounded to the new data so that later indexing into
             // bin_data stays within the record and channel ranges.
             roi_cur_point = Math.Min(roi_cur_point, bin_mca_ch);
