@@ -719,7 +719,7 @@ namespace DSP_DataReconstructor
             // number from roi_disp_minch.
             a = (decimal)PictureBox_hist1.Size.Width / (roi_disp_maxch - roi_disp_minch);
             int xx = PictureBox_hist1.PointToClient(Cursor.Position).X;
-            roi_cur_point = (int)((decimal)xx / a) + roi_disp_minch;
+            roi_cur_point = (int)(xx / a) + roi_disp_minch;
             this.Refresh();
         }
         private void numericUpDown_roi_ll_ValueChanged(object sender, EventArgs e)
@@ -751,7 +751,7 @@ namespace DSP_DataReconstructor
         {
             // The cursor is accepted as a lower limit only if it leaves at least one channel below
             // the upper limit.
-            if ((decimal)(roi_cur_point + 1)>=numericUpDown_roi_ul.Value)
+            if (roi_cur_point + 1 >= numericUpDown_roi_ul.Value)
             {
                 return;
             }
@@ -762,7 +762,7 @@ namespace DSP_DataReconstructor
         {
             // The cursor is accepted as an upper limit only if it lies more than one channel above
             // the lower limit.
-            if ((decimal)(roi_cur_point + 1) <= numericUpDown_roi_ll.Value)
+            if (roi_cur_point + 1 <= numericUpDown_roi_ll.Value)
             {
                 return;
             }
